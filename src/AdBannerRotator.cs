@@ -7,7 +7,7 @@ public class AdBannerRotator : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		
+		Main ();
 	}
 	
 	// Update is called once per frame

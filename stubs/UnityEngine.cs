@@ -18,12 +18,11 @@ public class MonoBehaviour {
 		GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (this, null);
 	}
 
-	// The player loop: Awake, Start and Main, then a frame every quarter second of simulated time.
+	// The player loop: Awake and Start, then a frame every quarter second of simulated time.
 	public static void Run (float seconds, params MonoBehaviour[] behaviours) {
 		foreach (var behaviour in behaviours) {
 			behaviour.SendMessage ("Awake");
 			behaviour.SendMessage ("Start");
-			behaviour.SendMessage ("Main");
 		}
 		for (Time.time = 0; Time.time <= seconds; Time.time += 0.25f)
 			foreach (var behaviour in behaviours) {
