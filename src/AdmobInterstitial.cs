@@ -9,22 +9,22 @@ public class AdmobInterstitial : MonoBehaviour {
 
     public void Awake()
     {
-        AdmobInterstitial.s_Controller = this;
+        s_Controller = this;
 
-        AdmobInterstitial.jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
+        jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
         // Requests the interstitial once at startup; Update polls until it has loaded.
-        AdmobInterstitial.jo.Call("playintads", new object[] { AdmobInterstitial.InterUnit_Id });
+        jo.Call("playintads", InterUnit_Id);
     }
 
 	public void Update()
 	{
 
-		if (AdmobInterstitial.jo.Call<bool>("isInterstitialLoaded", new object[0]) && CanDisplay)
+		if (jo.Call<bool>("isInterstitialLoaded") && CanDisplay)
 		{
 			// Cleared before the display call so the ad is shown only once, even while
 			// isInterstitialLoaded stays true.
 			CanDisplay = false;
-			AdmobInterstitial.jo.Call("displayInterstitial", new object[0]);
+			jo.Call("displayInterstitial");
 		}
 
 	
